@@ -57,11 +57,9 @@ internal static class VolatileHelpers
 
   public static void ClearAll(System.Array array)
   {
-    // The start index is 0, so the array is expected to have a zero lower bound. GetLength(0) is
-    // the first dimension only. For a multi-dimensional array, Array.Clear counts elements in
-    // flattened row-major order. A 3x4 array therefore gets only its first 3 of 12 elements
-    // cleared. A null array fails here with NullReferenceException before Array.Clear is reached.
-    VolatileHelpers.ClearRange(array, 0, array.GetLength(0));
+    // The start index is 0, so the array is expected to have a zero lower bound. A null array fails
+    // here with NullReferenceException before Array.Clear is reached.
+    VolatileHelpers.ClearRange(array, 0, array.Length);
   }
 
   /// <summary>
