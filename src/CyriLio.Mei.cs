@@ -99,7 +99,6 @@ internal sealed class ArrayElementState : StateBase
     this.indexes = value;
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override object GetElement()
   {
     // indexes must have one entry per rank of values. Otherwise GetValue throws ArgumentException,
@@ -108,7 +107,6 @@ internal sealed class ArrayElementState : StateBase
     return array.GetValue(this.GetIndexes());
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override void SetElement(object value)
   {
     System.Array array = this.GetValues();
@@ -133,7 +131,6 @@ internal sealed class ArrayElementState : StateBase
     return copy;
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override int GetKind()
   {
     return 16;
@@ -664,7 +661,6 @@ internal sealed partial class ConstantTable
     this.Entry172 = new FieldValue(-117614746, 10);
   }
 
-  [System.Serializable]
   private sealed partial class ComparerCache
   {
     /// <summary>
