@@ -103,16 +103,14 @@ internal sealed class ArrayElementState : StateBase
   {
     // indexes must have one entry per rank of values. Otherwise GetValue throws ArgumentException,
     // and an index outside its dimension throws IndexOutOfRangeException.
-    System.Array array = this.GetValues();
-    return array.GetValue(this.GetIndexes());
+    return this.GetValues().GetValue(this.GetIndexes());
   }
 
   public override void SetElement(object value)
   {
-    System.Array array = this.GetValues();
     // SetValue allows only widening conversions. A value of an incompatible type throws
     // InvalidCastException, and null into a value-type array stores that type's default.
-    array.SetValue(value, this.GetIndexes());
+    this.GetValues().SetValue(value, this.GetIndexes());
   }
 
   /// <summary>
@@ -141,8 +139,7 @@ internal sealed class ArrayElementState : StateBase
     // sx is taken from source before the kind check. If the check throws, this state has already
     // taken source's sx value.
     this.sx(source.sx());
-    int kind = source.GetKind();
-    if (kind != 16)
+    if (source.GetKind() != 16)
       throw new System.ArgumentOutOfRangeException();
     // Kind 16 is what ArrayElementState.GetKind returns. Any other class reporting 16 would make
     // this cast throw InvalidCastException.
