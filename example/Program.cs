@@ -1,5 +1,5 @@
 /// <summary>
-/// Runs each job of the library once and prints what it gave.
+/// Runs each part of the library once and prints what it gave.
 /// </summary>
 internal static class ExampleProgram
 {

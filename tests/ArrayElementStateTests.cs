@@ -1,7 +1,7 @@
 using Xunit;
 
 /// <summary>
-/// Jobs 3 to 5: one array element read, written, copied and compared through a state.
+/// One array element read, written, copied and compared through a state.
 /// </summary>
 public class ArrayElementStateTests
 {

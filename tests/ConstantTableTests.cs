@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>
-/// Jobs 6 and 7: the constant table enumerated and sorted.
+/// The constant table enumerated and sorted.
 /// </summary>
 public class ConstantTableTests
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 and 2: volatile loads and array clearing.
+/// Volatile loads and array clearing.
 /// </summary>
 public class VolatileHelpersTests
 {
